@@ -1,5 +1,8 @@
 using System;
+using System.Drawing;
 using System.IO;
+using System.Windows.Forms;
+using Microsoft.Win32;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -8,19 +11,52 @@ namespace Backslider
 	public class Form1Tests : IDisposable
 	{
 		private Form1 Form;
+		private string Pictures = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
 
 		// Writes BacksliderO.txt in the working folder and starts the form as Program does.
-		private Form1 Start(string Options)
+		private void Start(string Options)
 		{
 			File.WriteAllText("BacksliderO.txt", Options);
 			Form = new Form1();
 			Form.Show();
-			return Form;
+		}
+
+		// Saves a picture of the given size in the test's own folder and returns its path.
+		private string Picture(string Name, int Width)
+		{
+			Directory.CreateDirectory(Pictures);
+			string Path = System.IO.Path.Combine(Pictures, Name);
+			using (Bitmap bmp = new Bitmap(Width, 10)) {
+				bmp.Save(Path, System.Drawing.Imaging.ImageFormat.Jpeg);
+			}
+			return Path;
+		}
+
+		// Clicks the button of that text in the dialog that the form opens next.
+		private void Answer(string ButtonText)
+		{
+			Timer Clicker = new Timer();
+			Clicker.Interval = 300;
+			Clicker.Tick += (sender, e) => {
+				foreach (Form Open in Application.OpenForms) {
+					foreach (Control Item in Open.Controls) {
+						if (Open != Form && Item is Button && Item.Text.Replace("&", "") == ButtonText) {
+							Clicker.Stop();
+							((Button)Item).PerformClick();
+							return;
+						}
+					}
+				}
+			};
+			Clicker.Start();
 		}
 
 		public void Dispose()
 		{
 			Form.Dispose();
+			if (Directory.Exists(Pictures)) {
+				Directory.Delete(Pictures, true);
+			}
 		}
 
 		[Fact]
@@ -32,6 +68,51 @@ namespace Backslider
 			Assert.Equal("3", Form.TextBox2.Text);
 			Assert.Equal(180000, Form.Timer1.Interval);
 			Assert.Equal("/pics/a.jpg", My.MySettingsProperty.Settings.CurrImg);
+		}
+
+		[Fact]
+		public void ChangeBackgroundSetsRandomImage()
+		{
+			string First = Picture("first.jpg", 20);
+			string Second = Picture("second.jpg", 30);
+			Start(Pictures + ",False,10,");
+			Form.Button3.PerformClick();
+			Form.ChangeBackgroundToolStripMenuItem.PerformClick();
+			string Current = My.MySettingsProperty.Settings.CurrImg;
+			Assert.Contains(Current, new string[] { First, Second });
+			using (Bitmap Desktop = new Bitmap("c:\\Backslider.bmp")) {
+				Assert.Equal(Current == First ? 20 : 30, Desktop.Width);
+			}
+			Assert.True(Form.DeleteImageToolStripMenuItem.Enabled);
+		}
+
+		[Fact]
+		public void RunAtStartupWritesRunKey()
+		{
+			Start(",True,10,");
+			Form.Button3.PerformClick();
+			RegistryKey Run = Registry.CurrentUser.OpenSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Run");
+			Assert.Equal(Application.ExecutablePath, Run.GetValue("Backslider"));
+			Form.Show();
+			Form.CheckBox1.Checked = false;
+			Form.Button3.PerformClick();
+			Run = Registry.CurrentUser.OpenSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Run");
+			Assert.Null(Run.GetValue("Backslider"));
+		}
+
+		[Fact]
+		public void DeleteImageSendsItToTrash()
+		{
+			string Name = Guid.NewGuid() + ".jpg";
+			string Image = Picture(Name, 20);
+			Start(Pictures + ",False,10,");
+			Form.Button3.PerformClick();
+			Form.ChangeBackgroundToolStripMenuItem.PerformClick();
+			Answer("Yes");
+			Form.DeleteImageToolStripMenuItem.PerformClick();
+			Assert.False(File.Exists(Image));
+			Assert.True(File.Exists(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), ".local/share/Trash/files", Name)));
+			Assert.False(Form.DeleteImageToolStripMenuItem.Enabled);
 		}
 	}
 }

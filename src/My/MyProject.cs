@@ -2,9 +2,9 @@ namespace Backslider.My
 {
 	internal static class MyProject
 	{
-		private static readonly Microsoft.VisualBasic.Devices.Computer m_Computer = new Microsoft.VisualBasic.Devices.Computer();
+		private static readonly MyComputer m_Computer = new MyComputer();
 
-		internal static Microsoft.VisualBasic.Devices.Computer Computer {
+		internal static MyComputer Computer {
 			get { return m_Computer; }
 		}
 	}
