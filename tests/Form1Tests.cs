@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Microsoft.Win32;
 using Xunit;
 
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
 namespace Backslider
 {
 	public class Form1Tests : IDisposable
@@ -25,11 +24,11 @@ namespace Backslider
 		private string Picture(string Name, int Width)
 		{
 			Directory.CreateDirectory(Pictures);
-			string Path = System.IO.Path.Combine(Pictures, Name);
+			string FullName = Path.Combine(Pictures, Name);
 			using (Bitmap bmp = new Bitmap(Width, 10)) {
-				bmp.Save(Path, System.Drawing.Imaging.ImageFormat.Jpeg);
+				bmp.Save(FullName, System.Drawing.Imaging.ImageFormat.Jpeg);
 			}
-			return Path;
+			return FullName;
 		}
 
 		// Clicks the button of that text in the dialog that the form opens next.
@@ -113,6 +112,94 @@ namespace Backslider
 			Assert.False(File.Exists(Image));
 			Assert.True(File.Exists(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), ".local/share/Trash/files", Name)));
 			Assert.False(Form.DeleteImageToolStripMenuItem.Enabled);
+		}
+
+		[Fact]
+		public void OkSavesOptions()
+		{
+			Start(",False,10,");
+			Form.TextBox1.Text = "/pics";
+			foreach (string Minutes in new string[] { "", "x", "0" }) {
+				Form.Show();
+				Form.TextBox2.Text = Minutes;
+				Form.Button3.PerformClick();
+				Assert.Equal("10", Form.TextBox2.Text);
+				Assert.Equal(600000, Form.Timer1.Interval);
+			}
+			Form.Show();
+			Form.TextBox2.Text = "5";
+			Form.Button3.PerformClick();
+			Assert.Equal(300000, Form.Timer1.Interval);
+			Assert.False(Form.Visible);
+			Assert.Equal("/pics", My.MySettingsProperty.Settings.Folder);
+			Assert.False(My.MySettingsProperty.Settings.Startup);
+			Assert.Equal(5, My.MySettingsProperty.Settings.Update);
+			Assert.Equal("/pics,False,5," + My.MySettingsProperty.Settings.CurrImg, File.ReadAllText("BacksliderO.txt"));
+		}
+
+		[Fact]
+		public void CancelRestoresSavedOptions()
+		{
+			My.MySettingsProperty.Settings.Folder = "/saved";
+			My.MySettingsProperty.Settings.Startup = true;
+			Start(",False,10,");
+			Form.TextBox1.Text = "/edited";
+			Form.Button2.PerformClick();
+			Assert.False(Form.Visible);
+			Assert.Equal("/saved", Form.TextBox1.Text);
+			Assert.True(Form.CheckBox1.Checked);
+		}
+
+		[Fact]
+		public void BrowseFillsFolder()
+		{
+			Directory.CreateDirectory(Pictures);
+			Start(",False,10,");
+			Form.FolderBrowserDialog1.SelectedPath = Pictures;
+			Answer("OK");
+			Form.Button1.PerformClick();
+			Assert.Equal(Pictures, Form.TextBox1.Text);
+		}
+
+		[Fact]
+		public void OptionsShowsAndQuitCloses()
+		{
+			Start(",False,10,");
+			Form.Hide();
+			Form.OptionsToolStripMenuItem.PerformClick();
+			Assert.True(Form.Visible);
+			Form.QuitToolStripMenuItem.PerformClick();
+			Assert.True(Form.IsDisposed);
+		}
+
+		[Fact]
+		public void LoadTakesEmptyFields()
+		{
+			My.MySettingsProperty.Settings.CurrImg = "/pics/a.jpg";
+			Start("/pics,False,,");
+			Assert.Equal("10", Form.TextBox2.Text);
+			Assert.Equal(600000, Form.Timer1.Interval);
+			Assert.Equal("", My.MySettingsProperty.Settings.CurrImg);
+		}
+
+		[Fact]
+		public void ChangeBackgroundWithEmptyFolderKeepsImage()
+		{
+			Directory.CreateDirectory(Pictures);
+			My.MySettingsProperty.Settings.Folder = Pictures;
+			Start(",False,10,/pics/a.jpg");
+			Form.ChangeBackgroundToolStripMenuItem.PerformClick();
+			Assert.Equal("/pics/a.jpg", My.MySettingsProperty.Settings.CurrImg);
+		}
+
+		[Fact]
+		public void RandomStaysWithinBounds()
+		{
+			Start(",False,10,");
+			for (int i = 0; i < 200; i++) {
+				Assert.InRange(Form.Random(0, 4), 0, 4);
+			}
+			Assert.Equal(3, Form.Random(3, 3));
 		}
 	}
 }
