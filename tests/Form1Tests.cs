@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using Xunit;
@@ -83,6 +84,14 @@ namespace Backslider
 				Assert.Equal(Current == First ? 20 : 30, Desktop.Width);
 			}
 			Assert.True(Form.DeleteImageToolStripMenuItem.Enabled);
+			// The timer's tick changes it too.
+			My.MySettingsProperty.Settings.CurrImg = "";
+			Form.Timer1.Interval = 100;
+			for (int i = 0; i < 50 && My.MySettingsProperty.Settings.CurrImg == ""; i++) {
+				System.Threading.Thread.Sleep(20);
+				Application.DoEvents();
+			}
+			Assert.Contains(My.MySettingsProperty.Settings.CurrImg, new string[] { First, Second });
 		}
 
 		[Fact]
@@ -167,6 +176,9 @@ namespace Backslider
 			Start(",False,10,");
 			Form.Hide();
 			Form.OptionsToolStripMenuItem.PerformClick();
+			Assert.True(Form.Visible);
+			Form.Hide();
+			typeof(NotifyIcon).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Form.NotifyIcon1, new object[] { EventArgs.Empty });
 			Assert.True(Form.Visible);
 			Form.QuitToolStripMenuItem.PerformClick();
 			Assert.True(Form.IsDisposed);
