@@ -34,7 +34,7 @@ namespace Backslider
 			string Field;
 			
 			try {
-				using (Microsoft.VisualBasic.FileIO.TextFieldParser MyReader = new Microsoft.VisualBasic.FileIO.TextFieldParser("BacksliderO.txt")) {
+				using (Microsoft.VisualBasic.FileIO.TextFieldParser MyReader = new Microsoft.VisualBasic.FileIO.TextFieldParser(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "BacksliderO.txt"))) {
 					MyReader.TextFieldType = Microsoft.VisualBasic.FileIO.FieldType.Delimited;
 					MyReader.SetDelimiters(",");
 					i = 1;
@@ -101,16 +101,18 @@ namespace Backslider
 					// With an empty folder the upper bound is -1, so the index falls outside the
 					// array and the catch below ends the change silently.
 					RandomImg = Random(0, ImgArray.Length - 1);
+					string Wallpaper = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Backslider.bmp");
 					Bitmap bmp = new Bitmap(ImgArray[RandomImg]);
 					My.MySettingsProperty.Settings.CurrImg = ImgArray[RandomImg];
 					My.MySettingsProperty.Settings.Save();
-					// The BMP is always written to the same fixed path, so each change overwrites
-					// the last copy and the desktop always points at one file.
-					bmp.Save("c:\\Backslider.bmp", ImageFormat.Bmp);
+					// The BMP is always written to the same fixed path in the user's own folder,
+					// which needs no administrator rights, so each change overwrites the last
+					// copy and the desktop always points at one file.
+					bmp.Save(Wallpaper, ImageFormat.Bmp);
 					bmp.Dispose();
 					// 20 is SPI_SETDESKWALLPAPER; 3 combines SPIF_UPDATEINIFILE and
 					// SPIF_SENDCHANGE so the choice persists and running windows are told.
-					SystemParametersInfo(20, 0, "c:\\Backslider.bmp", 3);
+					SystemParametersInfo(20, 0, Wallpaper, 3);
 				} catch (Exception ex) {
 					
 				}
@@ -182,7 +184,7 @@ namespace Backslider
 			try {
 				// The file is rewritten on every OK and matches the field order read at load; a
 				// comma inside the folder path would shift later fields.
-				My.MyProject.Computer.FileSystem.WriteAllText("BacksliderO.txt", My.MySettingsProperty.Settings.Folder + "," + Conversions.ToString(My.MySettingsProperty.Settings.Startup) + "," + Conversions.ToString(My.MySettingsProperty.Settings.Update) + "," + My.MySettingsProperty.Settings.CurrImg, false);
+				My.MyProject.Computer.FileSystem.WriteAllText(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "BacksliderO.txt"), My.MySettingsProperty.Settings.Folder + "," + Conversions.ToString(My.MySettingsProperty.Settings.Startup) + "," + Conversions.ToString(My.MySettingsProperty.Settings.Update) + "," + My.MySettingsProperty.Settings.CurrImg, false);
 			} catch (Exception ex) {
 				
 			}

@@ -12,11 +12,12 @@ namespace Backslider
 	{
 		private Form1 Form;
 		private string Pictures = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+		private string UserFolder = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
 
-		// Writes BacksliderO.txt in the working folder and starts the form as Program does.
+		// Writes BacksliderO.txt in the user's folder and starts the form as Program does.
 		private void Start(string Options)
 		{
-			File.WriteAllText("BacksliderO.txt", Options);
+			File.WriteAllText(Path.Combine(UserFolder, "BacksliderO.txt"), Options);
 			Form = new Form1();
 			Form.Show();
 		}
@@ -75,12 +76,13 @@ namespace Backslider
 		{
 			string First = Picture("first.jpg", 20);
 			string Second = Picture("second.jpg", 30);
+			File.Delete(Path.Combine(UserFolder, "Backslider.bmp"));
 			Start(Pictures + ",False,10,");
 			Form.Button3.PerformClick();
 			Form.ChangeBackgroundToolStripMenuItem.PerformClick();
 			string Current = My.MySettingsProperty.Settings.CurrImg;
 			Assert.Contains(Current, new string[] { First, Second });
-			using (Bitmap Desktop = new Bitmap("c:\\Backslider.bmp")) {
+			using (Bitmap Desktop = new Bitmap(Path.Combine(UserFolder, "Backslider.bmp"))) {
 				Assert.Equal(Current == First ? 20 : 30, Desktop.Width);
 			}
 			Assert.True(Form.DeleteImageToolStripMenuItem.Enabled);
@@ -143,7 +145,7 @@ namespace Backslider
 			Assert.Equal("/pics", My.MySettingsProperty.Settings.Folder);
 			Assert.False(My.MySettingsProperty.Settings.Startup);
 			Assert.Equal(5, My.MySettingsProperty.Settings.Update);
-			Assert.Equal("/pics,False,5," + My.MySettingsProperty.Settings.CurrImg, File.ReadAllText("BacksliderO.txt"));
+			Assert.Equal("/pics,False,5," + My.MySettingsProperty.Settings.CurrImg, File.ReadAllText(Path.Combine(UserFolder, "BacksliderO.txt")));
 		}
 
 		[Fact]
