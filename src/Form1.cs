@@ -182,9 +182,9 @@ namespace Backslider
 			Hide();
 			changeStartup();
 			try {
-				// The file is rewritten on every OK and matches the field order read at load; a
-				// comma inside the folder path would shift later fields.
-				My.MyProject.Computer.FileSystem.WriteAllText(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "BacksliderO.txt"), My.MySettingsProperty.Settings.Folder + "," + Conversions.ToString(My.MySettingsProperty.Settings.Startup) + "," + Conversions.ToString(My.MySettingsProperty.Settings.Update) + "," + My.MySettingsProperty.Settings.CurrImg, false);
+				// The file is rewritten on every OK and matches the field order read at load; the
+				// folder and the image are quoted, so a comma inside a path stays in its field.
+				My.MyProject.Computer.FileSystem.WriteAllText(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "BacksliderO.txt"), "\"" + My.MySettingsProperty.Settings.Folder + "\"," + Conversions.ToString(My.MySettingsProperty.Settings.Startup) + "," + Conversions.ToString(My.MySettingsProperty.Settings.Update) + ",\"" + My.MySettingsProperty.Settings.CurrImg + "\"", false);
 			} catch (Exception ex) {
 				
 			}

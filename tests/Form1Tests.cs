@@ -129,7 +129,8 @@ namespace Backslider
 		public void OkSavesOptions()
 		{
 			Start(",False,10,");
-			Form.TextBox1.Text = "/pics";
+			Form.TextBox1.Text = "/pi,cs";
+			My.MySettingsProperty.Settings.CurrImg = "/pi,cs/a.jpg";
 			foreach (string Minutes in new string[] { "", "x", "0" }) {
 				Form.Show();
 				Form.TextBox2.Text = Minutes;
@@ -142,10 +143,17 @@ namespace Backslider
 			Form.Button3.PerformClick();
 			Assert.Equal(300000, Form.Timer1.Interval);
 			Assert.False(Form.Visible);
-			Assert.Equal("/pics", My.MySettingsProperty.Settings.Folder);
+			Assert.Equal("/pi,cs", My.MySettingsProperty.Settings.Folder);
 			Assert.False(My.MySettingsProperty.Settings.Startup);
 			Assert.Equal(5, My.MySettingsProperty.Settings.Update);
-			Assert.Equal("/pics,False,5," + My.MySettingsProperty.Settings.CurrImg, File.ReadAllText(Path.Combine(UserFolder, "BacksliderO.txt")));
+			// The next start reads the file back, a comma in the folder and the image included.
+			My.MySettingsProperty.Settings.CurrImg = "";
+			Form.Dispose();
+			Form = new Form1();
+			Form.Show();
+			Assert.Equal("/pi,cs", Form.TextBox1.Text);
+			Assert.Equal("5", Form.TextBox2.Text);
+			Assert.Equal("/pi,cs/a.jpg", My.MySettingsProperty.Settings.CurrImg);
 		}
 
 		[Fact]
