@@ -102,14 +102,14 @@ namespace Backslider
 					// array and the catch below ends the change silently.
 					RandomImg = Random(0, ImgArray.Length - 1);
 					string Wallpaper = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Backslider.bmp");
-					Bitmap bmp = new Bitmap(ImgArray[RandomImg]);
-					My.MySettingsProperty.Settings.CurrImg = ImgArray[RandomImg];
-					My.MySettingsProperty.Settings.Save();
-					// The BMP is always written to the same fixed path in the user's own folder,
-					// which needs no administrator rights, so each change overwrites the last
-					// copy and the desktop always points at one file.
-					bmp.Save(Wallpaper, ImageFormat.Bmp);
-					bmp.Dispose();
+					using (Bitmap bmp = new Bitmap(ImgArray[RandomImg])) {
+						My.MySettingsProperty.Settings.CurrImg = ImgArray[RandomImg];
+						My.MySettingsProperty.Settings.Save();
+						// The BMP is always written to the same fixed path in the user's own folder,
+						// which needs no administrator rights, so each change overwrites the last
+						// copy and the desktop always points at one file.
+						bmp.Save(Wallpaper, ImageFormat.Bmp);
+					}
 					// 20 is SPI_SETDESKWALLPAPER; 3 combines SPIF_UPDATEINIFILE and
 					// SPIF_SENDCHANGE so the choice persists and running windows are told.
 					SystemParametersInfo(20, 0, Wallpaper, 3);
@@ -207,10 +207,12 @@ namespace Backslider
 			if (My.MySettingsProperty.Settings.Startup) {
 				RegistryKey MyRegKey = Registry.CurrentUser.OpenSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Run", true);
 				MyRegKey.SetValue("Backslider", System.Windows.Forms.Application.ExecutablePath);
+				MyRegKey.Close();
 			} else {
 				RegistryKey MyRegKey = Registry.CurrentUser.OpenSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Run", true);
 				// Passing false keeps deletion from throwing when the value was never written.
 				MyRegKey.DeleteValue("Backslider", false);
+				MyRegKey.Close();
 			}
 		}
 		
