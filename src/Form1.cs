@@ -31,7 +31,6 @@ namespace Backslider
 		{
 			string[] Line;
 			int i;
-			string Field;
 			
 			try {
 				using (Microsoft.VisualBasic.FileIO.TextFieldParser MyReader = new Microsoft.VisualBasic.FileIO.TextFieldParser(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "BacksliderO.txt"))) {
@@ -41,8 +40,7 @@ namespace Backslider
 					while (!MyReader.EndOfData) {
 						try {
 							Line = MyReader.ReadFields();
-							foreach (string tempLoopVar_Field in Line) {
-								Field = tempLoopVar_Field;
+							foreach (string Field in Line) {
 								// Each field raises i by one, so the position across the whole
 								// file decides the setting: folder, startup flag, minutes, current
 								// image.
