@@ -91,7 +91,7 @@ namespace Backslider
 					DirectoryInfo Folder = new DirectoryInfo(My.MySettingsProperty.Settings.Folder);
 					FileInfo[] Files;
 					Files = Folder.GetFiles("*.jpg");
-					string[] ImgArray = new string[Files.Length - 1 + 1];
+					string[] ImgArray = new string[Files.Length];
 					int i;
 					for (i = 0; i <= ImgArray.Length - 1; i++)
 						ImgArray[i] = Files[i].FullName;
