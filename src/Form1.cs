@@ -61,7 +61,7 @@ namespace Backslider
 										// minutes gives 600000, the designer default.
 										Timer1.Interval = Convert.ToInt32(Math.Round((Conversions.ToDouble(Field) * 60000)));
 									} else {
-										TextBox2.Text = Conversions.ToString(10);
+										TextBox2.Text = "10";
 									}
 								}
 								if (i == 4) {
@@ -161,17 +161,17 @@ namespace Backslider
 		private void Button3_Click(System.Object sender, System.EventArgs e)
 		{
 			if (TextBox2.Text == "") {
-				TextBox2.Text = Conversions.ToString(10);
+				TextBox2.Text = "10";
 			}
 			try {
 				TextBox2.Text = Conversions.ToString(Conversions.ToInteger(TextBox2.Text));
 			} catch (Exception ex) {
-				TextBox2.Text = Conversions.ToString(10);
+				TextBox2.Text = "10";
 			}
 			// Values below 1 would give a zero or negative interval, which the timer rejects, so
 			// they fall back to 10 minutes.
 			if (Conversions.ToInteger(TextBox2.Text) < 1) {
-				TextBox2.Text = Conversions.ToString(10);
+				TextBox2.Text = "10";
 			}
 			My.MySettingsProperty.Settings.Folder = TextBox1.Text;
 			My.MySettingsProperty.Settings.Startup = CheckBox1.Checked;
