@@ -32,23 +32,23 @@ namespace Backslider
 		{
 			this.components = new System.ComponentModel.Container();
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(global::Backslider.Form1));
-			this._TextBox1 = new System.Windows.Forms.TextBox();
+			this.TextBox1 = new System.Windows.Forms.TextBox();
 			this.Button1 = new System.Windows.Forms.Button();
 			this.Button2 = new System.Windows.Forms.Button();
 			this.Button3 = new System.Windows.Forms.Button();
-			this._CheckBox1 = new System.Windows.Forms.CheckBox();
-			this._FolderBrowserDialog1 = new System.Windows.Forms.FolderBrowserDialog();
+			this.CheckBox1 = new System.Windows.Forms.CheckBox();
+			this.FolderBrowserDialog1 = new System.Windows.Forms.FolderBrowserDialog();
 			this.NotifyIcon1 = new System.Windows.Forms.NotifyIcon(this.components);
-			this._ContextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
+			this.ContextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
 			this.ChangeBackgroundToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.DeleteImageToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.OptionsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-			this._ToolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
+			this.ToolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
 			this.QuitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.Timer1 = new System.Windows.Forms.Timer(this.components);
-			this._Label1 = new System.Windows.Forms.Label();
-			this._TextBox2 = new System.Windows.Forms.TextBox();
-			this._ContextMenuStrip1.SuspendLayout();
+			this.Label1 = new System.Windows.Forms.Label();
+			this.TextBox2 = new System.Windows.Forms.TextBox();
+			this.ContextMenuStrip1.SuspendLayout();
 			this.SuspendLayout();
 			//
 			//TextBox1
